@@ -1,0 +1,11 @@
+/*
+ * The account that the host hands to the plug-in.
+ */
+namespace Obsalin
+{
+    public class Account
+    {
+        public string Code { get; set; }
+        public string Id { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * The contract that the host program calls on a plug-in for one account.
+ */
+using System.Threading.Tasks;
+
+namespace Obsalin
+{
+    public interface IPlugin2
+    {
+        string Name();
+        FrmTemplate PluginForm();
+        Task Start();
+        void Stop();
+        void ResetCount();
+    }
+}

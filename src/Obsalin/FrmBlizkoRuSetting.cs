@@ -113,19 +113,24 @@ namespace Obsalin
                 if (FilterUrls.Text.Right(1) == "앃")
                     FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
                 i = 3;
+                int listMin = Convert.ToInt32(IntervalListMin.Text), listMax = Convert.ToInt32(IntervalListMax.Text);
+                int nextPageMin = Convert.ToInt32(IntervalNextPageMin.Text), nextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
+                int detailMin = Convert.ToInt32(IntervalDetailMin.Text), detailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
-                Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
-                Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
-                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
-                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
-                Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
-                Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Session.Cfg.IntervalListMin = listMin;
+                Session.Cfg.IntervalListMax = listMax;
+                Session.Cfg.IntervalNextPageMin = nextPageMin;
+                Session.Cfg.IntervalNextPageMax = nextPageMax;
+                Session.Cfg.IntervalDetailMin = detailMin;
+                Session.Cfg.IntervalDetailMax = detailMax;
                 Session.Cfg.FilterUrls = FilterUrls.Text;
                 Session.LastUpdate = DateTime.Now;
             }
             catch (Exception ex)
             {
                 App.Debug($"Setting error: State = {i} | {ex.Message}", "");
+                DialogResult = DialogResult.None;
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -160,7 +165,7 @@ namespace Obsalin
             LblOptions.Text = translate.Options;
             IsSaveOnlyHasPhone.Text = translate.IsSaveOnlyHasPhone;
             LblInterval.Text = translate.Interval;
-            LblIntervalList.Text = translate.GetDetail;
+            LblIntervalList.Text = translate.GetList;
             LblIntervalNextPage.Text = translate.NextPage;
             LblIntervalDetail.Text = translate.GetDetail;
             LblSecond1.Text = translate.Seconds;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -66,25 +67,34 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void Ok_WithANonNumber_SavesTheFieldsBeforeItAndLogsTheError()
+        public void Ok_WithANonNumber_SavesNoIntervalKeepsTheDialogOpenAndTellsTheUser()
         {
             Find("IntervalListMax").Text = "6";
             Find("IntervalNextPageMin").Text = "x";
-            Find("IntervalDetailMax").Text = "8";
+            string shown = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != frm && f.Modal);
+                timer.Stop();
+                shown = box?.Text;
+                box?.Close();
+            };
             var console = new StringWriter();
             var stdout = Console.Out;
             Console.SetOut(console);
             try
             {
+                timer.Start();
                 Click("btnOK");
             }
             finally
             {
                 Console.SetOut(stdout);
             }
-            Assert.Equal(6, session.Cfg.IntervalListMax);
-            Assert.Equal(1, session.Cfg.IntervalNextPageMin);
-            Assert.Equal(9, session.Cfg.IntervalDetailMax);
+            Assert.Equal(frm.Text, shown);
+            Assert.Equal(DialogResult.None, frm.DialogResult);
+            Assert.Equal(new AppSettings().IntervalListMax, session.Cfg.IntervalListMax);
             Assert.Equal("a.example", session.Cfg.FilterUrls);
             Assert.Equal(DateTime.MinValue, session.LastUpdate);
             Assert.StartsWith("Setting error: State = 3 | ", console.ToString());

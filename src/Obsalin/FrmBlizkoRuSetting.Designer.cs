@@ -22,26 +22,26 @@ namespace Obsalin
             LblInterval = new UILabel { Name = "LblInterval", Location = new Point(10, 167), AutoSize = true };
             LblIntervalList = new UILabel { Name = "LblIntervalList", Location = new Point(20, 197), AutoSize = true };
             IntervalListMin = new UITextBox { Name = "IntervalListMin", Location = new Point(150, 194), Width = 60 };
-            uiLabel11 = new UILabel { Name = "uiLabel11", Text = "-", Location = new Point(215, 197), AutoSize = true };
+            LblTo1 = new UILabel { Name = "LblTo1", Text = "-", Location = new Point(215, 197), AutoSize = true };
             IntervalListMax = new UITextBox { Name = "IntervalListMax", Location = new Point(230, 194), Width = 60 };
             LblSecond1 = new UILabel { Name = "LblSecond1", Location = new Point(300, 197), AutoSize = true };
             LblIntervalNextPage = new UILabel { Name = "LblIntervalNextPage", Location = new Point(20, 227), AutoSize = true };
             IntervalNextPageMin = new UITextBox { Name = "IntervalNextPageMin", Location = new Point(150, 224), Width = 60 };
-            uiLabel7 = new UILabel { Name = "uiLabel7", Text = "-", Location = new Point(215, 227), AutoSize = true };
+            LblTo2 = new UILabel { Name = "LblTo2", Text = "-", Location = new Point(215, 227), AutoSize = true };
             IntervalNextPageMax = new UITextBox { Name = "IntervalNextPageMax", Location = new Point(230, 224), Width = 60 };
             LblSecond2 = new UILabel { Name = "LblSecond2", Location = new Point(300, 227), AutoSize = true };
             LblIntervalDetail = new UILabel { Name = "LblIntervalDetail", Location = new Point(20, 257), AutoSize = true };
             IntervalDetailMin = new UITextBox { Name = "IntervalDetailMin", Location = new Point(150, 254), Width = 60 };
-            uiLabel1 = new UILabel { Name = "uiLabel1", Text = "-", Location = new Point(215, 257), AutoSize = true };
+            LblTo3 = new UILabel { Name = "LblTo3", Text = "-", Location = new Point(215, 257), AutoSize = true };
             IntervalDetailMax = new UITextBox { Name = "IntervalDetailMax", Location = new Point(230, 254), Width = 60 };
             LblSecond3 = new UILabel { Name = "LblSecond3", Location = new Point(300, 257), AutoSize = true };
             BtnReset = new UISymbolButton { Name = "BtnReset", Location = new Point(20, 295), AutoSize = true };
             TabOptions.Controls.AddRange(new Control[]
             {
                 LblLogin, LblUsername, Username, LblPassword, Password, LblOptions, IsSaveOnlyHasPhone, LblInterval,
-                LblIntervalList, IntervalListMin, uiLabel11, IntervalListMax, LblSecond1,
-                LblIntervalNextPage, IntervalNextPageMin, uiLabel7, IntervalNextPageMax, LblSecond2,
-                LblIntervalDetail, IntervalDetailMin, uiLabel1, IntervalDetailMax, LblSecond3, BtnReset
+                LblIntervalList, IntervalListMin, LblTo1, IntervalListMax, LblSecond1,
+                LblIntervalNextPage, IntervalNextPageMin, LblTo2, IntervalNextPageMax, LblSecond2,
+                LblIntervalDetail, IntervalDetailMin, LblTo3, IntervalDetailMax, LblSecond3, BtnReset
             });
 
             LblPhoneFormat = new UILabel { Name = "LblPhoneFormat", Text = "Phone format", Location = new Point(10, 15), AutoSize = true };
@@ -63,7 +63,7 @@ namespace Obsalin
             Name = "FrmBlizkoRuSetting";
             ClientSize = new Size(480, 400);
 
-            Load += FrmInstagramSetting_Load;
+            Load += FrmBlizkoRuSetting_Load;
             btnOK.Click += btnOK_Click;
             BtnReset.Click += BtnReset_Click;
             IsSaveOnlyHasPhone.CheckedChanged += IsSaveOnlyHasPhone_CheckedChanged;

@@ -10,7 +10,7 @@ namespace Obsalin
     public partial class FrmBlizkoRuSetting : UIEditForm
     {
         private AppSession Session;
-        private bool SdhInit;     //form khởi tạo xong thì chr mới ss dng các sk kin btn, chng lm initializecomponent làm nh ưởng
+        private bool SdhInit;     // true once the form has loaded; the handlers rebuild the preview only then, not while InitializeComponent runs
         private IContainer components;
         private UITabControl Tab1;
         private TabPage TabOptions;
@@ -20,14 +20,14 @@ namespace Obsalin
         private UILabel LblSecond1;
         private UITextBox IntervalListMin;
         private UILabel LblIntervalList;
-        private UILabel uiLabel11;
+        private UILabel LblTo1;
         private UITextBox IntervalListMax;
-        private UILabel uiLabel7;
+        private UILabel LblTo2;
         private UITextBox IntervalNextPageMax;
         private UILabel LblSecond2;
         private UITextBox IntervalNextPageMin;
         private UILabel LblIntervalNextPage;
-        private UILabel uiLabel1;
+        private UILabel LblTo3;
         private UITextBox IntervalDetailMax;
         private UILabel LblSecond3;
         private UITextBox IntervalDetailMin;
@@ -71,7 +71,7 @@ namespace Obsalin
                 SetFilterPhoneInitial();
         }
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmBlizkoRuSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
@@ -91,13 +91,13 @@ namespace Obsalin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            int i = 0;
+            int state = 0;
             try
             {
-                i = 1;
+                state = 1;
                 Session.Cfg.PhoneFormat = PhoneFormat.Text;
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
-                i = 2;
+                state = 2;
                 if (IntervalListMin.Text == "慻")
                     IntervalListMin.Text = "\uD85F";
                 if (IntervalListMax.Text == "⬽")
@@ -112,7 +112,7 @@ namespace Obsalin
                     IntervalDetailMax.Text = "뿘";
                 if (FilterUrls.Text.Right(1) == "앃")
                     FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
-                i = 3;
+                state = 3;
                 int listMin = Convert.ToInt32(IntervalListMin.Text), listMax = Convert.ToInt32(IntervalListMax.Text);
                 int nextPageMin = Convert.ToInt32(IntervalNextPageMin.Text), nextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
                 int detailMin = Convert.ToInt32(IntervalDetailMin.Text), detailMax = Convert.ToInt32(IntervalDetailMax.Text);
@@ -128,7 +128,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                App.Debug($"Setting error: State = {i} | {ex.Message}", "");
+                App.Debug($"Setting error: State = {state} | {ex.Message}", "");
                 DialogResult = DialogResult.None;
                 MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

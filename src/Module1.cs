@@ -16,20 +16,17 @@ using System.Windows.Forms;
 class Module1
 {
 	/// <summary>
-	/// Returns null unless called from this same assembly; otherwise XORs each char with n, and the
-	/// char cast keeps only n's low 16 bits, so 'A' (65) with n = 3 gives 'B' (66).
+	/// Returns null unless called from this same assembly; otherwise XORs each char with key, and the
+	/// char cast keeps only key's low 16 bits, so 'A' (65) with key = 3 gives 'B' (66).
 	/// </summary>
-	public static string SERT(string e, int n)
+	public static string SERT(string text, int key)
 	{
-		bool flag = Assembly.GetExecutingAssembly().FullName == Assembly.GetCallingAssembly().FullName;
-		if (flag)
+		if (Assembly.GetExecutingAssembly().FullName == Assembly.GetCallingAssembly().FullName)
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			string text = e;
 			for (int i = 0; i < text.Length; i++)
 			{
-				char p = text[i];
-				stringBuilder.Append((char)((int)p ^ n));
+				stringBuilder.Append((char)(text[i] ^ key));
 			}
 			return stringBuilder.ToString();
 		}
@@ -41,13 +38,9 @@ class Module1
 		StringBuilder stringBuilder = new StringBuilder();
 		for (int i = 0; i < text.Length; i++)
 		{
-			char p = text[i];
 			// The key repeats, so with a 3-char key index 4 uses key[1]; an empty key throws
 			// DivideByZeroException here.
-			int num = i % key.Length;
-			char p2 = key[num];
-			char ch = (char)((int)p ^ (int)p2);
-			stringBuilder.Append(ch);
+			stringBuilder.Append((char)(text[i] ^ key[i % key.Length]));
 		}
 		return stringBuilder.ToString();
 	}
@@ -60,11 +53,7 @@ class Module1
         StringBuilder stringBuilder = new StringBuilder();
         for (int i = 0; i < text.Length; i++)
         {
-            char p = text[i];
-            int num = i % key.Length;
-            char p2 = key[num];
-            char ch = (char)((int)p ^ (int)p2);
-            stringBuilder.Append(ch);
+            stringBuilder.Append((char)(text[i] ^ key[i % key.Length]));
         }
         return stringBuilder.ToString();
     }

@@ -47,7 +47,7 @@ namespace Obsalin
             {
                 FrmPlugin.Start();
             }
-            catch (Exception oops)
+            catch (Exception)
             {
                 throw;
             }

@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Runtime;
-using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Windows.Forms;
 
@@ -46,12 +45,10 @@ namespace Obsalin
 
         public string PhoneFormat
         {
-            [CompilerGenerated]
             get
             {
                 return phoneFormat;
             }
-            [CompilerGenerated]
             set
             {
                 phoneFormat = value;
@@ -60,12 +57,10 @@ namespace Obsalin
 
         public string FilterPhoneInitial
         {
-            [CompilerGenerated]
             get
             {
                 return filterPhoneInitial;
             }
-            [CompilerGenerated]
             set
             {
                 filterPhoneInitial = value;
@@ -74,12 +69,10 @@ namespace Obsalin
 
         public string Username
         {
-            [CompilerGenerated]
             get
             {
                 return username;
             }
-            [CompilerGenerated]
             set
             {
                 username = value;
@@ -88,12 +81,10 @@ namespace Obsalin
 
         public string Password
         {
-            [CompilerGenerated]
             get
             {
                 return password;
             }
-            [CompilerGenerated]
             set
             {
                 password = value;
@@ -102,12 +93,10 @@ namespace Obsalin
 
         public bool IsSaveOnlyHasPhone
         {
-            [CompilerGenerated]
             get
             {
                 return isSaveOnlyHasPhone;
             }
-            [CompilerGenerated]
             set
             {
                 isSaveOnlyHasPhone = value;
@@ -116,12 +105,10 @@ namespace Obsalin
 
         public int IntervalListMin
         {
-            [CompilerGenerated]
             get
             {
                 return intervalListMin;
             }
-            [CompilerGenerated]
             set
             {
                 intervalListMin = value;
@@ -130,12 +117,10 @@ namespace Obsalin
 
         public int IntervalListMax
         {
-            [CompilerGenerated]
             get
             {
                 return intervalListMax;
             }
-            [CompilerGenerated]
             set
             {
                 intervalListMax = value;
@@ -144,12 +129,10 @@ namespace Obsalin
 
         public int IntervalNextPageMin
         {
-            [CompilerGenerated]
             get
             {
                 return intervalNextPageMin;
             }
-            [CompilerGenerated]
             set
             {
                 intervalNextPageMin = value;
@@ -158,12 +141,10 @@ namespace Obsalin
 
         public int IntervalNextPageMax
         {
-            [CompilerGenerated]
             get
             {
                 return intervalNextPageMax;
             }
-            [CompilerGenerated]
             set
             {
                 intervalNextPageMax = value;
@@ -172,12 +153,10 @@ namespace Obsalin
 
         public int IntervalDetailMin
         {
-            [CompilerGenerated]
             get
             {
                 return intervalDetailMin;
             }
-            [CompilerGenerated]
             set
             {
                 intervalDetailMin = value;
@@ -186,12 +165,10 @@ namespace Obsalin
 
         public int IntervalDetailMax
         {
-            [CompilerGenerated]
             get
             {
                 return intervalDetailMax;
             }
-            [CompilerGenerated]
             set
             {
                 intervalDetailMax = value;
@@ -200,12 +177,10 @@ namespace Obsalin
 
         public string FilterUrls
         {
-            [CompilerGenerated]
             get
             {
                 return filterUrls;
             }
-            [CompilerGenerated]
             set
             {
                 filterUrls = value;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Obsalin.Tests
 {
-    // Jobs 7 and 8: the seller profile reply and the session state.
+    // The seller profile reply and the session state.
     public class DataTests
     {
         [Fact]

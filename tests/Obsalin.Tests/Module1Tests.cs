@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Obsalin.Tests
 {
-    // Job 6: the string helpers of Module1.
+    // The string helpers of Module1.
     public class Module1Tests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Obsalin.Tests
 {
-    // Jobs 1 to 4: the plug-in as the host loads and drives it.
+    // The plug-in as the host loads and drives it.
     public class PluginTests
     {
         private static AppPlugin Load()

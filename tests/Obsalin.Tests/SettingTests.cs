@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Obsalin.Tests
 {
-    // Job 5: the settings dialog on a session, shown as the working form shows it.
+    // The settings dialog on a session, shown as the working form shows it.
     public class SettingTests
     {
         private readonly AppSession session = new AppSession("CODE", "CODE", new AppSettings());
